@@ -1,0 +1,28 @@
+using Missions2020Mgr.Models;
+using Xunit;
+
+namespace MigrateApp.Tests
+{
+    public class GeoTests
+    {
+        [Fact]
+        public void CountryList_AsReadDBLooksItUp()
+        {
+            var list = Geo.LoadGeography_Continent();
+            int count = list.Count;
+
+            var kenya = Geo.CountryList.Find(x => x.GeoCountry == "Kenya");
+            Assert.Equal("Africa", kenya.Continent);
+            Assert.Equal(960, kenya.CountryID);
+            var peru = Geo.CountryList.Find(x => x.GeoCountry == "Peru");
+            Assert.Equal("South America", peru.Continent);
+            Assert.Equal(1460, peru.CountryID);
+
+            // ReadDB marks a missionary "(*)" when its country is not found.
+            Assert.Null(Geo.CountryList.Find(x => x.GeoCountry == "Atlantis"));
+
+            Geo.LoadGeography_Continent();
+            Assert.Equal(count, Geo.CountryList.Count);
+        }
+    }
+}
