@@ -175,10 +175,10 @@ namespace MigrateApp.Models
 
             // CreateDirectory does nothing if the folder already exists, and it must run before
             // UseSqlite because SQLite creates the file but not missing parent folders.
-            Directory.CreateDirectory(path + "\\_QUALEFEN\\DB_ImportV5");
+            Directory.CreateDirectory(path + "\\_ITM\\DB_ImportV5");
             // The path is joined with backslashes, which ties it to Windows; changing the folder
             // or file name here points the app at a new, empty database.
-            optionsBuilder.UseSqlite("Filename=" + path + "\\_QUALEFEN\\DB_ImportV5\\MissionariesLocalV5.db");
+            optionsBuilder.UseSqlite("Filename=" + path + "\\_ITM\\DB_ImportV5\\MissionariesLocalV5.db");
         }
         protected override void OnModelCreating(ModelBuilder modelBuilder)
         { base.OnModelCreating(modelBuilder); }
