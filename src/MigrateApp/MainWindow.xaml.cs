@@ -21,6 +21,7 @@ namespace MigrateApp
         /// Not read anywhere in this class. Country lookups go through the static Geo.CountryList.
         /// </summary>
         private List<Geo> geolist = new List<Geo> { };
+        private bool migrating;
 
         public MainWindow()
         {
@@ -159,6 +160,7 @@ namespace MigrateApp
             var MissionariesLocalData = new Models.MissionariesLocalModel();
             listBox.Items.Add("Adding Missionaries=================================================");
 
+            using (MissionariesLocalData)
             using (V5Entities v5 = new V5Entities())
             {
                 var getItem = from b in v5.Missionaries
@@ -305,11 +307,13 @@ namespace MigrateApp
         }
 
         /// <summary>
-        /// Everything runs on the UI thread. The button stays enabled, but the window only takes
-        /// input while AllowUIToUpdate pumps messages, so a second click can start a nested run.
+        /// Everything runs on the UI thread, and the window takes input while AllowUIToUpdate pumps
+        /// messages, so a click during a run is ignored rather than starting a nested run.
         /// </summary>
         private void Migratebutton_Click(object sender, RoutedEventArgs e)
         {
+            if (migrating) return;
+            migrating = true;
             listBox.Items.Clear();
 
             MigrateDB();
@@ -318,10 +322,13 @@ namespace MigrateApp
             listBox.Items.Add("Complete!");
             AllowUIToUpdate();
             InstructionsGrid.Visibility = Visibility.Visible;
+            migrating = false;
         }
 
         private void MigratebuttonDBOnly_Click(object sender, RoutedEventArgs e)
         {
+            if (migrating) return;
+            migrating = true;
             listBox.Items.Clear();
 
             MigrateDB();
@@ -329,10 +336,13 @@ namespace MigrateApp
             listBox.Items.Add("Complete!");
             AllowUIToUpdate();
             InstructionsGrid.Visibility = Visibility.Visible;
+            migrating = false;
         }
 
         private void MigratebuttonContentOnly_Click(object sender, RoutedEventArgs e)
         {
+            if (migrating) return;
+            migrating = true;
             listBox.Items.Clear();
 
             MigrateContent();
@@ -340,6 +350,7 @@ namespace MigrateApp
             listBox.Items.Add("Complete!");
             AllowUIToUpdate();
             InstructionsGrid.Visibility = Visibility.Visible;
+            migrating = false;
         }
     }
 }

@@ -1,3 +1,4 @@
+using System.Linq;
 using Missions2020Mgr.Models;
 using Xunit;
 
@@ -23,6 +24,20 @@ namespace MigrateApp.Tests
 
             Geo.LoadGeography_Continent();
             Assert.Equal(count, Geo.CountryList.Count);
+        }
+
+        [Fact]
+        public void CountryList_IDsAreUniqueAndRegionsFollowContinent()
+        {
+            var list = Geo.LoadGeography_Continent();
+
+            // A lookup by CountryID finds each entry itself.
+            var byID = list.ToDictionary(x => x.CountryID);
+            Assert.Equal("Republic of the Congo", byID[1530].GeoCountry);
+
+            string[] continents = { "North America", "South America", "Europe", "Asia", "Africa", "Australia" };
+            foreach (var geo in list.Where(x => continents.Contains(x.Continent)))
+                Assert.True(geo.RegionID == System.Array.IndexOf(continents, geo.Continent) + 1, geo.GeoCountry);
         }
     }
 }

@@ -69,7 +69,7 @@ namespace Missions2020Mgr.Models
             CountryList.Add(new Geo(240, "Bonaire", "North America", 1, 12.201890, -68.262383));
             CountryList.Add(new Geo(250, "Bosnia and Herzegovina", "Europe", 3, 44, 18));
             CountryList.Add(new Geo(260, "Botswana", "Africa", 5, -22, 24));
-            CountryList.Add(new Geo(270, "Bougainville Island", "Australia", 6, -35.742352, 174.335495));
+            CountryList.Add(new Geo(270, "Bougainville Island", "Australia", 6, -6.2, 155.4));
             CountryList.Add(new Geo(280, "Brazil", "South America", 2, -10, -55));
             CountryList.Add(new Geo(290, "Brunei", "Asia", 4, 4.5, 114.6667));
             CountryList.Add(new Geo(300, "Bulgaria", "Europe", 3, 43, 25));
@@ -79,23 +79,20 @@ namespace Missions2020Mgr.Models
             CountryList.Add(new Geo(330, "Cameroon", "Africa", 5, 6, 12));
             CountryList.Add(new Geo(350, "Canada", "North America", 1, 60, -95));
             CountryList.Add(new Geo(360, "Canary Islands", "Europe", 3, 28.291565, -16.629129));
-            CountryList.Add(new Geo(370, "Caroline Islands", "Australia", 6, -45.838799, -168.388));
+            CountryList.Add(new Geo(370, "Caroline Islands", "Australia", 6, 7.5, 150));
             CountryList.Add(new Geo(380, "Cayman Islands", "North America", 1, 19.313299, -81.254601));
             CountryList.Add(new Geo(390, "Central African Republic", "Africa", 5, 7, 21));
             CountryList.Add(new Geo(400, "Chile", "South America", 2, -30, -71));
             CountryList.Add(new Geo(410, "China", "Asia", 4, 35.86166, 104.195396));
-            CountryList.Add(new Geo(420, "Chuuk (Truk)", "Australia", 6, 24.644819, 83.091667));
+            CountryList.Add(new Geo(420, "Chuuk (Truk)", "Australia", 6, 7.416667, 151.783333));
             CountryList.Add(new Geo(430, "Colombia", "South America", 2, 4, -72));
             CountryList.Add(new Geo(440, "Comoros", "Africa", 5, -12.1667, 44.25));
-            // This entry carries ID 1530, which the Republic of the Congo entry below also uses. A
-            // lookup by CountryID returns whichever match comes first, and a dictionary keyed on
-            // CountryID would throw on the duplicate.
-            CountryList.Add(new Geo(1530, "Congo", "Africa", 5, -1, 15));
+            CountryList.Add(new Geo(445, "Congo", "Africa", 5, -1, 15));
             CountryList.Add(new Geo(450, "Cook Islands", "Australia", 6, -21.236736, -159.777664));
             CountryList.Add(new Geo(460, "Costa Rica", "North America", 1, 10, -84));
             CountryList.Add(new Geo(470, "Croatia", "Europe", 3, 45.1667, 15.5));
             CountryList.Add(new Geo(480, "Cuba", "North America", 1, 21.5, -80));
-            CountryList.Add(new Geo(490, "Curacao", "North America", 1, 15.4167, -61.3333));
+            CountryList.Add(new Geo(490, "Curacao", "North America", 1, 12.1696, -68.99));
             CountryList.Add(new Geo(500, "Czech Republic", "Europe", 3, 49.75, 15.5));
             // The name joins two countries in one entry, so matching on GeoCountry text will not
             // find either country on its own.
@@ -110,7 +107,7 @@ namespace Missions2020Mgr.Models
             CountryList.Add(new Geo(590, "England", "Europe", 3, 54, -2));
             CountryList.Add(new Geo(600, "Eritrea", "Africa", 5, 15, 39));
             CountryList.Add(new Geo(610, "Estonia", "Europe", 3, 59, 26));
-            CountryList.Add(new Geo(620, "eSwatini", "Africa", 5, -25.472811, 28.05147));
+            CountryList.Add(new Geo(620, "eSwatini", "Africa", 5, -26.522503, 31.465866));
             CountryList.Add(new Geo(630, "Ethiopia", "Africa", 5, 8, 38));
             CountryList.Add(new Geo(640, "Fiji", "Australia", 6, -18, 175));
             CountryList.Add(new Geo(650, "Finland", "Europe", 3, 64, 26));
@@ -140,13 +137,13 @@ namespace Missions2020Mgr.Models
             CountryList.Add(new Geo(890, "Ireland", "Europe", 3, 53, -8));
             CountryList.Add(new Geo(900, "Israel", "Asia", 4, 31.5, 34.75));
             CountryList.Add(new Geo(910, "Italy", "Europe", 3, 42.8333, 12.8333));
-            CountryList.Add(new Geo(915, "Ivory Coast", "Africa", 5, -22.497, 17.015));
+            CountryList.Add(new Geo(915, "Ivory Coast", "Africa", 5, 7.54, -5.5471));
             CountryList.Add(new Geo(920, "Jamaica", "North America", 1, 18.25, -77.5));
             CountryList.Add(new Geo(930, "Japan", "Asia", 4, 36, 138));
             CountryList.Add(new Geo(940, "Jordan", "Asia", 4, 31, 36));
             CountryList.Add(new Geo(950, "Kazakhstan", "Asia", 4, 48, 68));
             CountryList.Add(new Geo(960, "Kenya", "Africa", 5, 1, 38));
-            CountryList.Add(new Geo(980, "Kosovo", "Europe", 3, 47.1667, 9.5333));
+            CountryList.Add(new Geo(980, "Kosovo", "Europe", 3, 42.602636, 20.902977));
             CountryList.Add(new Geo(990, "Kosrae–Micronesia", "Asia", 4, 8.46653, 150.545151));
             CountryList.Add(new Geo(1000, "Kuwait", "Asia", 4, 29.3375, 47.6581));
             CountryList.Add(new Geo(1010, "Kyrgyzstan", "Asia", 4, 41, 75));
@@ -171,7 +168,7 @@ namespace Missions2020Mgr.Models
             CountryList.Add(new Geo(1200, "Mauritius", "Africa", 5, -20.2833, 57.55));
             CountryList.Add(new Geo(1210, "Mexico", "North America", 1, 23, -102));
             CountryList.Add(new Geo(1220, "Moldova", "Europe", 3, 47, 29));
-            CountryList.Add(new Geo(1225, "Monoco", "Europe", 3, 35.743832, -86.88958));
+            CountryList.Add(new Geo(1225, "Monoco", "Europe", 3, 43.738418, 7.424616));
             CountryList.Add(new Geo(1240, "Montenegro", "Europe", 3, 42.708679, 19.37439));
             CountryList.Add(new Geo(1250, "Montserrat", "North America", 1, 16.742498, -62.187366));
             CountryList.Add(new Geo(1260, "Morocco", "Africa", 5, 32, -5));
@@ -181,12 +178,12 @@ namespace Missions2020Mgr.Models
             CountryList.Add(new Geo(1300, "Nauru", "Asia", 4, -0.522778, 166.931503));
             CountryList.Add(new Geo(1310, "Nepal", "Asia", 4, 28, 84));
             CountryList.Add(new Geo(1320, "Netherlands", "Europe", 3, 52.5, 5.75));
-            CountryList.Add(new Geo(1325, "Netherlands Antilles", "North America", 1, 34.262829, -77.836281));
+            CountryList.Add(new Geo(1325, "Netherlands Antilles", "North America", 1, 12.226079, -69.060087));
             CountryList.Add(new Geo(1340, "New Zealand", "Australia", 6, -41, 174));
             CountryList.Add(new Geo(1350, "Nicaragua", "North America", 1, 13, -85));
             CountryList.Add(new Geo(1360, "Niger", "Africa", 5, 16, 8));
             CountryList.Add(new Geo(1370, "Nigeria", "Africa", 5, 10, 8));
-            CountryList.Add(new Geo(1375, "North Macedonia", "Europe", 3, 27.602079, -81.529083));
+            CountryList.Add(new Geo(1375, "North Macedonia", "Europe", 3, 41.608635, 21.745275));
             CountryList.Add(new Geo(1390, "Norway", "Europe", 3, 62, 10));
             CountryList.Add(new Geo(1400, "Oman", "Asia", 4, 21, 57));
             CountryList.Add(new Geo(1410, "Pakistan", "Asia", 4, 30, 70));
@@ -200,10 +197,8 @@ namespace Missions2020Mgr.Models
             CountryList.Add(new Geo(1500, "Portugal", "Europe", 3, 39.5, -8));
             CountryList.Add(new Geo(1505, "Puerto Rico", "North America", 1, 18.220833, -66.590149));
             CountryList.Add(new Geo(1510, "Qatar", "Asia", 4, 25.5, 51.25));
-            // This entry shares ID 1530 and its coordinates with the "Congo" entry, but its region
-            // is 6 even though the continent is Africa; filtering by RegionID and filtering by
-            // Continent give different results for it.
-            CountryList.Add(new Geo(1530, "Republic of the Congo", "Africa", 6, -1, 15));
+            // This entry shares its coordinates with the "Congo" entry.
+            CountryList.Add(new Geo(1530, "Republic of the Congo", "Africa", 5, -1, 15));
             CountryList.Add(new Geo(1540, "Reunion", "Africa", 5, -21.1, 55.6));
             CountryList.Add(new Geo(1550, "Rodrigues", "Africa", 5, -19.72665, 63.400509));
             CountryList.Add(new Geo(1560, "Romania", "Europe", 3, 46, 25));
@@ -261,7 +256,7 @@ namespace Missions2020Mgr.Models
             CountryList.Add(new Geo(2005, "United Kingdom", "Europe", 3, 55.378052, -3.435973));
             CountryList.Add(new Geo(2010, "United States", "North America", 1, 38, -97));
             CountryList.Add(new Geo(2030, "Uruguay", "South America", 2, -33, -56));
-            CountryList.Add(new Geo(2035, "US Virgin Islands", "North America", 1, 39.955292, -74.232048));
+            CountryList.Add(new Geo(2035, "US Virgin Islands", "North America", 1, 18.335765, -64.896335));
             CountryList.Add(new Geo(2037, "Uzbekistan", "Asia", 4, 41.377491, 64.585258));
             CountryList.Add(new Geo(2050, "Venezuela", "South America", 2, 8, -66));
             CountryList.Add(new Geo(2070, "Wales", "Europe", 3, 52, -4));
